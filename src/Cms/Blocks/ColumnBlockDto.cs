@@ -1,0 +1,8 @@
+namespace Peldevio.Gambling.Cms.Blocks;
+
+/// <summary>
+/// Only its Items make up its content.
+/// </summary>
+public class ColumnBlockDto : BlockGroupDto
+{
+}

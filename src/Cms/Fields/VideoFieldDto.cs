@@ -1,0 +1,5 @@
+namespace Peldevio.Gambling.Cms.Fields;
+
+public class VideoFieldDto : MediaFieldBaseDto<VideoFieldDto>
+{
+}
