@@ -1,0 +1,8 @@
+using System;
+
+namespace Peldevio.Gambling.Cms.Sites;
+
+[Serializable]
+public class SiteDto
+{
+}

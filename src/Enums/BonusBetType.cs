@@ -1,0 +1,5 @@
+namespace Peldevio.Gambling.Enums;
+
+public enum BonusBetType
+{
+}

@@ -1,0 +1,5 @@
+namespace Peldevio.Gambling.Limits.Dtos;
+
+public class LimitDto
+{
+}

@@ -1,0 +1,5 @@
+namespace Peldevio.Gambling.Models;
+
+public class Country
+{
+}
