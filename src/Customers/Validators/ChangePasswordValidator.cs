@@ -21,7 +21,7 @@ public class ChangePasswordValidator : BaseValidator<ChangePasswordDto>
         RuleFor(c => c.RePassword)
             .NotEmpty()
             .Must((m, p) => string.Equals(p, m.Password))
-            .When(m => m.Password != null)
+            .When(m => m.Password != null, ApplyConditionTo.CurrentValidator)
             .WithMessage(s => L["'{0}' and '{1}' do not match.", L["NewPassword"], L["NewPasswordConfirm"]]);
     }
 }

@@ -13,7 +13,7 @@ public class ConfirmEmailValidator : BaseValidator<ConfirmEmailDto>
         When(w => w.UserId.HasValue, () =>
         {
             RuleFor(c => c.UserId)
-                .NotEmpty()
+                .NotEqual(Guid.Empty)
                 .WithMessage(s => L["ThisFieldIsRequired."]);
         });
 

@@ -36,7 +36,7 @@ public class ProfileDetailsValidator : BaseValidator<ProfileDto>, IModelValidato
 
         // The part checks come first. The Must rule then also requires ToDate to give a value,
         // since each part can be in range while the whole date is not.
-        RuleFor(c => c.BirthDay).SetValidator(new DateValidator
+        RuleFor(c => c.BirthDay).SetValidator(s => new DateValidator
                 {ServiceProvider = this.ServiceProvider})
             .Must(c => { return c.ToDate().HasValue; })
             .WithMessage(s => L["ThisFieldIsNotValid."]);

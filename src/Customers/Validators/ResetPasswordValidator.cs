@@ -13,7 +13,7 @@ public class ResetPasswordValidator : BaseValidator<ResetPasswordDto>
         When(w => w.UserId.HasValue, () =>
         {
             RuleFor(c => c.UserId)
-                .NotEmpty()
+                .NotEqual(Guid.Empty)
                 .WithMessage(s => L["ThisFieldIsRequired."]);
         });
         
@@ -29,7 +29,7 @@ public class ResetPasswordValidator : BaseValidator<ResetPasswordDto>
             .NotEmpty()
             .WithMessage(s => L["ThisFieldIsRequired."])
             .When(m => m.Password != null, ApplyConditionTo.CurrentValidator)
-            .Must((m, p) => p.Equals(m.Password))
+            .Must((m, p) => string.Equals(p, m.Password))
             .WithMessage(s => L["'{0}' and '{1}' do not match.", L["NewPassword"], L["NewPasswordConfirm"]]);
     }
 }
